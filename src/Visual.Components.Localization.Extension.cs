@@ -1,0 +1,41 @@
+using System.Windows.Markup;
+
+namespace CALBETO.Visual.Components.Localization
+{
+    public class ResourceExtension : MarkupExtension
+    {
+        private string _resource;
+
+        public string Resource
+        {
+            get { return _resource; }
+            set { _resource = value; }
+        }
+
+        public ResourceExtension(string resource)
+        {
+            Resource = resource;
+        }
+
+        public ResourceExtension()
+        {
+        }
+
+        public override object ProvideValue(System.IServiceProvider serviceProvider)
+        {
+            // A null Culture makes the manager use the current UI culture; an unknown or null name
+            // yields null, which is returned unchanged.
+            object obj = Properties.Resources.ResourceManager.GetObject(Resource, Properties.Resources.Culture);
+            if (obj is System.Drawing.Bitmap)
+            {
+                System.Drawing.Bitmap bitmap = obj as System.Drawing.Bitmap;
+                // WPF image properties cannot take a System.Drawing.Bitmap, so it is converted to
+                // a BitmapSource; the empty rectangle converts the whole bitmap.
+                System.Windows.Media.Imaging.BitmapSource source = System.Windows.Interop.Imaging.CreateBitmapSourceFromHBitmap(bitmap.GetHbitmap(), System.IntPtr.Zero, System.Windows.Int32Rect.Empty, System.Windows.Media.Imaging.BitmapSizeOptions.FromEmptyOptions());
+                return source;
+            }
+            else
+                return obj;
+        }
+    }
+}
