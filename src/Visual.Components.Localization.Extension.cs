@@ -21,6 +21,9 @@ namespace CALBETO.Visual.Components.Localization
         {
         }
 
+        [System.Runtime.InteropServices.DllImport("gdi32.dll")]
+        private static extern bool DeleteObject(System.IntPtr hObject);
+
         public override object ProvideValue(System.IServiceProvider serviceProvider)
         {
             // A null Culture makes the manager use the current UI culture; an unknown or null name
@@ -30,8 +33,11 @@ namespace CALBETO.Visual.Components.Localization
             {
                 System.Drawing.Bitmap bitmap = obj as System.Drawing.Bitmap;
                 // WPF image properties cannot take a System.Drawing.Bitmap, so it is converted to
-                // a BitmapSource; the empty rectangle converts the whole bitmap.
-                System.Windows.Media.Imaging.BitmapSource source = System.Windows.Interop.Imaging.CreateBitmapSourceFromHBitmap(bitmap.GetHbitmap(), System.IntPtr.Zero, System.Windows.Int32Rect.Empty, System.Windows.Media.Imaging.BitmapSizeOptions.FromEmptyOptions());
+                // a BitmapSource; the empty rectangle converts the whole bitmap. The source holds its
+                // own copy of the pixels, so the GDI handle is deleted once it is made.
+                System.IntPtr hBitmap = bitmap.GetHbitmap();
+                System.Windows.Media.Imaging.BitmapSource source = System.Windows.Interop.Imaging.CreateBitmapSourceFromHBitmap(hBitmap, System.IntPtr.Zero, System.Windows.Int32Rect.Empty, System.Windows.Media.Imaging.BitmapSizeOptions.FromEmptyOptions());
+                DeleteObject(hBitmap);
                 return source;
             }
             else
