@@ -29,9 +29,8 @@ namespace CALBETO.Visual.Components.Localization
             // A null Culture makes the manager use the current UI culture; an unknown or null name
             // yields null, which is returned unchanged.
             object obj = Properties.Resources.ResourceManager.GetObject(Resource, Properties.Resources.Culture);
-            if (obj is System.Drawing.Bitmap)
+            if (obj is System.Drawing.Bitmap bitmap)
             {
-                System.Drawing.Bitmap bitmap = obj as System.Drawing.Bitmap;
                 // WPF image properties cannot take a System.Drawing.Bitmap, so it is converted to
                 // a BitmapSource; the empty rectangle converts the whole bitmap. The source holds its
                 // own copy of the pixels, so the GDI handle is deleted once it is made.
